@@ -8,8 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// this file calls it. Removing the attribute from the class or from a method lets the linker
     /// drop that stub, and with it the operator and invoker references it holds.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The type in the method name only labels the stub. The body matches the other inequality

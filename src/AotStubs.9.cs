@@ -15,8 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
   /// so stripping can remove code that a graph node needs when it calls that operator in an
   /// ahead-of-time build.
   /// </summary>
-  [Preserve]
-  public class AotStubs
+  public partial class AotStubs
   {
 
     /// <summary>

@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// otherwise be removed, along with the generic instantiations and operator calls it names.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Keeps the != operator and its invoker instantiation for Material comparisons.
