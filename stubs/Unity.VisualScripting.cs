@@ -14,8 +14,23 @@ namespace Unity.VisualScripting
 
 		protected readonly MethodInfo method;
 
+		public object Invoke(object target)
+		{
+			return Invoke(target, new object[0]);
+		}
+
+		public object Invoke(object target, object arg0)
+		{
+			return Invoke(target, new[] { arg0 });
+		}
+
+		public object Invoke(object target, object arg0, object arg1)
+		{
+			return Invoke(target, new[] { arg0, arg1 });
+		}
+
 		// An invoker bound to no method, as the generated stubs build it, invokes nothing.
-		public object Invoke(object target, params object[] args)
+		private object Invoke(object target, object[] args)
 		{
 			return method == null ? null : method.Invoke(target, args);
 		}

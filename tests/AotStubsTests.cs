@@ -27,7 +27,8 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
 				var invoker = Assert.Single(calls, i => i.OpCode == OpCodes.Newobj && ((MethodReference)i.Operand).DeclaringType.Name.StartsWith("StaticFunctionInvoker"));
 				var shape = op.Parameters.Select(p => p.ParameterType.FullName).Append(op.ReturnType.FullName);
 				Assert.True(shape.SequenceEqual(((GenericInstanceType)((MethodReference)invoker.Operand).DeclaringType).GenericArguments.Select(t => t.FullName)), stub.Name + " binds an invoker of the wrong shape");
-				Assert.True(calls.Count(i => ((MethodReference)i.Operand).Name == "Invoke") == 2, stub.Name + " does not call Invoke twice");
+				var overloads = calls.Where(i => ((MethodReference)i.Operand).Name == "Invoke").Select(i => ((MethodReference)i.Operand).Parameters.Count).OrderBy(n => n);
+				Assert.True(overloads.SequenceEqual(new[] { 1, 1 + op.Parameters.Count }), stub.Name + " does not call the target-only Invoke and the one taking its operands");
 				typeof(AotStubs).GetMethod(stub.Name).Invoke(null, null);
 			}
 		}
