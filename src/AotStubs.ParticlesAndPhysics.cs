@@ -3,7 +3,7 @@ using Unity.VisualScripting;
 using System;
 using UnityEngine.Scripting;
 
-namespace Unity.VisualScripting.Generated.Aot 
+namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs {
 

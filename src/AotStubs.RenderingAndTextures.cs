@@ -19,14 +19,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Material_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			// The type arguments are two UnityEngine.Object operands and a bool result because the
 			// inequality operator is declared on UnityEngine.Object. A Material comparison
 			// resolves to that same operator.
@@ -49,10 +41,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_OcclusionPortal_op_Implicit()
 		{
-			
-			
-			
-			
 			// One operand and a bool result, matching the existence-check conversion rather than
 			// the two-operand comparisons.
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
@@ -70,14 +58,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_OcclusionPortal_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -92,14 +72,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_OcclusionPortal_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -112,10 +84,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_OcclusionArea_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -128,14 +96,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_OcclusionArea_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -148,14 +108,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_OcclusionArea_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -168,10 +120,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Flare_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -184,14 +132,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Flare_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -204,14 +144,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Flare_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -224,10 +156,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_LensFlare_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -240,14 +168,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_LensFlare_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -260,14 +180,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_LensFlare_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -280,10 +192,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Light_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -296,14 +204,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Light_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -316,14 +216,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Light_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -336,10 +228,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Skybox_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -352,14 +240,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Skybox_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -372,14 +252,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Skybox_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -392,10 +264,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_MeshFilter_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -408,14 +276,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_MeshFilter_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -428,14 +288,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_MeshFilter_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -448,10 +300,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_LightProbeProxyVolume_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -464,14 +312,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_LightProbeProxyVolume_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -484,14 +324,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_LightProbeProxyVolume_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -504,10 +336,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SkinnedMeshRenderer_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -520,14 +348,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SkinnedMeshRenderer_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -540,14 +360,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SkinnedMeshRenderer_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -560,10 +372,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_MeshRenderer_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -576,14 +384,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_MeshRenderer_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -596,14 +396,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_MeshRenderer_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -616,10 +408,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_LightProbeGroup_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -632,14 +420,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_LightProbeGroup_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -652,14 +432,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_LightProbeGroup_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -672,10 +444,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_LODGroup_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -688,14 +456,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_LODGroup_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -708,14 +468,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_LODGroup_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -729,10 +481,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Texture_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -745,14 +493,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Texture_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -765,14 +505,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Texture_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -785,10 +517,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Texture2D_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -801,14 +529,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Texture2D_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -821,14 +541,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Texture2D_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -841,10 +553,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Cubemap_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -857,14 +565,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Cubemap_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -877,14 +577,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Cubemap_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -897,10 +589,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Texture3D_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -913,14 +601,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Texture3D_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -933,14 +613,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Texture3D_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -953,10 +625,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Texture2DArray_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -969,14 +637,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Texture2DArray_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -989,14 +649,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Texture2DArray_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -1009,10 +661,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_CubemapArray_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -1025,14 +673,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_CubemapArray_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -1045,14 +685,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_CubemapArray_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -1065,10 +697,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SparseTexture_op_Implicit()
 		{
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null);
@@ -1081,14 +709,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SparseTexture_op_Equality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);
@@ -1101,14 +721,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SparseTexture_op_Inequality()
 		{
-			
-			
-			
-			
-			
-			
-			
-			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker;
 			invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, null, null);

@@ -42,7 +42,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // still set.
             _ = default(global::UnityEngine.Object) != default(global::UnityEngine.Object);
         }
-        
+
         /// <summary>
         /// This is the existence-check stub: the implicit conversion of an engine object to bool,
         /// as a graph uses it in a condition.
@@ -63,7 +63,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // warning 219 is disabled for the class.
             var __local0 = (System.Boolean) default(global::UnityEngine.Object);
         }
-        
+
         /// <summary>
         /// This is the equality stub. It has the same shape as the inequality stub, but with == as
         /// the operator it references.
@@ -80,7 +80,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // of "gone" rather than the plain reference check.
             _ = default(global::UnityEngine.Object) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Inequality()
         {
@@ -90,7 +90,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::UnityEngine.Object) != default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
         {
@@ -102,7 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // meaning for what is kept.
             var __local3 = (System.Boolean) default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Equality()
         {
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::UnityEngine.Object) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Inequality()
         {
@@ -122,7 +122,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::UnityEngine.Object) != default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
         {
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             var __local5 = (System.Boolean) default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Equality()
         {
@@ -142,7 +142,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::UnityEngine.Object) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Inequality()
         {
@@ -152,7 +152,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::UnityEngine.Object) != default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_UIElements_VectorImage_op_Implicit()
         {
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             var __local7 = (System.Boolean) default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_UIElements_VectorImage_op_Equality()
         {
@@ -172,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::UnityEngine.Object) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_UIElements_VectorImage_op_Inequality()
         {
@@ -182,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::UnityEngine.Object) != default(global::UnityEngine.Object);
         }
-        
+
         /// <summary>
         /// From here the stubs cover engine component types outside UIElements. The body is
         /// identical to the ones above, because the operators come from UnityEngine.Object and not
@@ -197,7 +197,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             var __local9 = (System.Boolean) default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_WheelCollider_op_Equality()
         {
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::UnityEngine.Object) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_WheelCollider_op_Inequality()
         {
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::UnityEngine.Object) != default(global::UnityEngine.Object);
         }
-        
+
         /// <summary>
         /// The video types get the same three stubs: the existence check, equality and inequality.
         /// </summary>
@@ -230,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             var __local11 = (System.Boolean) default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_Video_VideoClip_op_Equality()
         {
@@ -240,7 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::UnityEngine.Object) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_Video_VideoClip_op_Inequality()
         {
@@ -250,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::UnityEngine.Object) != default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_Video_VideoPlayer_op_Implicit()
         {
@@ -260,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             var __local13 = (System.Boolean) default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_Video_VideoPlayer_op_Equality()
         {
@@ -270,7 +270,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::UnityEngine.Object) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_Video_VideoPlayer_op_Inequality()
         {
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::UnityEngine.Object) != default(global::UnityEngine.Object);
         }
-        
+
         /// <summary>
         /// WindZone follows the same three-stub shape, with one invoker instantiation per operator
         /// arity.
@@ -294,7 +294,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             var __local15 = (System.Boolean) default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_WindZone_op_Equality()
         {
@@ -304,7 +304,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::UnityEngine.Object) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void UnityEngine_WindZone_op_Inequality()
         {
@@ -314,7 +314,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::UnityEngine.Object) != default(global::UnityEngine.Object);
         }
-        
+
         /// <summary>
         /// The stubs from here on cover the game's own component types instead of engine types. The
         /// invoker type arguments are still UnityEngine.Object, so these reuse the same two generic
@@ -332,7 +332,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // reachable.
             var __local17 = (System.Boolean) default(global::Bonus);
         }
-        
+
         [Preserve]
         public static void Bonus_op_Equality()
         {
@@ -345,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // reference types that the operator accepts, or this line stops compiling.
             _ = default(global::Bonus) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void Bonus_op_Inequality()
         {
@@ -357,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // been destroyed compares as not different from null.
             _ = default(global::Bonus) != default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void Boundary_op_Implicit()
         {
@@ -369,7 +369,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Boundary.
             var __local19 = (System.Boolean) default(global::Boundary);
         }
-        
+
         [Preserve]
         public static void Boundary_op_Equality()
         {
@@ -381,7 +381,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // compares the two.
             _ = default(global::Boundary) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void Boundary_op_Inequality()
         {
@@ -391,7 +391,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::Boundary) != default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void DirectMoving_op_Implicit()
         {
@@ -402,7 +402,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the existence check as a graph applies it to a DirectMoving component.
             var __local21 = (System.Boolean) default(global::DirectMoving);
         }
-        
+
         [Preserve]
         public static void DirectMoving_op_Equality()
         {
@@ -414,7 +414,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // or destroyed.
             _ = default(global::DirectMoving) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void DirectMoving_op_Inequality()
         {
@@ -424,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::DirectMoving) != default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void Enemy_op_Implicit()
         {
@@ -436,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // reference to it is still held.
             var __local23 = (System.Boolean) default(global::Enemy);
         }
-        
+
         [Preserve]
         public static void Enemy_op_Equality()
         {
@@ -448,7 +448,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // destroyed objects, not plain reference identity.
             _ = default(global::Enemy) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void Enemy_op_Inequality()
         {
@@ -458,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::Enemy) != default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void FollowThePath_op_Implicit()
         {
@@ -469,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the existence check as a graph applies it to a FollowThePath component.
             var __local25 = (System.Boolean) default(global::FollowThePath);
         }
-        
+
         [Preserve]
         public static void FollowThePath_op_Equality()
         {
@@ -479,7 +479,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::FollowThePath) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void FollowThePath_op_Inequality()
         {
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::FollowThePath) != default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void LevelController_op_Implicit()
         {
@@ -500,7 +500,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the existence check as a graph applies it to a LevelController.
             var __local27 = (System.Boolean) default(global::LevelController);
         }
-        
+
         [Preserve]
         public static void LevelController_op_Equality()
         {
@@ -510,7 +510,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::LevelController) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void LevelController_op_Inequality()
         {
@@ -520,7 +520,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::LevelController) != default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void Player_op_Implicit()
         {
@@ -532,7 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // not only for a null one.
             var __local29 = (System.Boolean) default(global::Player);
         }
-        
+
         [Preserve]
         public static void Player_op_Equality()
         {
@@ -543,7 +543,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Player is compared with an engine object under the engine's equality rule.
             _ = default(global::Player) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void Player_op_Inequality()
         {
@@ -553,7 +553,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::Player) != default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void PlayerMoving_op_Implicit()
         {
@@ -563,7 +563,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             var __local31 = (System.Boolean) default(global::PlayerMoving);
         }
-        
+
         [Preserve]
         public static void PlayerMoving_op_Equality()
         {
@@ -573,7 +573,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::PlayerMoving) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void PlayerMoving_op_Inequality()
         {
@@ -583,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::PlayerMoving) != default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void PlayerShooting_op_Implicit()
         {
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             var __local33 = (System.Boolean) default(global::PlayerShooting);
         }
-        
+
         [Preserve]
         public static void PlayerShooting_op_Equality()
         {
@@ -603,7 +603,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::PlayerShooting) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void PlayerShooting_op_Inequality()
         {
@@ -613,7 +613,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::PlayerShooting) != default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void PoolingController_op_Implicit()
         {
@@ -624,7 +624,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the existence check as a graph applies it to a PoolingController.
             var __local35 = (System.Boolean) default(global::PoolingController);
         }
-        
+
         [Preserve]
         public static void PoolingController_op_Equality()
         {
@@ -634,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::PoolingController) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void PoolingController_op_Inequality()
         {
@@ -644,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::PoolingController) != default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void Projectile_op_Implicit()
         {
@@ -656,7 +656,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // to false.
             var __local37 = (System.Boolean) default(global::Projectile);
         }
-        
+
         [Preserve]
         public static void Projectile_op_Equality()
         {
@@ -668,7 +668,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // equal to null.
             _ = default(global::Projectile) == default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void Projectile_op_Inequality()
         {
@@ -678,7 +678,7 @@ namespace Unity.VisualScripting.Generated.Aot
             __stub0.Invoke(default(System.Object));
             _ = default(global::Projectile) != default(global::UnityEngine.Object);
         }
-        
+
         [Preserve]
         public static void RepeatingBackground_op_Implicit()
         {

@@ -36,7 +36,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				// The overload that takes only a target is referenced separately, so both
 				// overloads exist in the build.
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -63,7 +62,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				// Also references the overload that takes only a target, as in the bool stub.
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -85,7 +83,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -102,7 +99,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -120,7 +116,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -137,7 +132,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -154,7 +148,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -172,7 +165,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -189,7 +181,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -205,7 +196,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -222,7 +212,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -239,7 +228,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -255,7 +243,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -273,7 +260,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -290,7 +276,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -306,7 +291,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -323,7 +307,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -340,7 +323,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -356,7 +338,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -373,7 +354,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -390,7 +370,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -406,7 +385,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -423,7 +401,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -440,7 +417,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -456,7 +432,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -473,7 +448,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -490,7 +464,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -506,7 +479,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -523,7 +495,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -540,7 +511,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -556,7 +526,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -573,7 +542,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -590,7 +558,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -606,7 +573,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -623,7 +589,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -640,7 +605,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -656,7 +620,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -673,7 +636,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -690,7 +652,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -706,7 +667,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -723,7 +683,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -740,7 +699,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -756,7 +714,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -773,7 +730,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -790,7 +746,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -807,7 +762,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -824,7 +778,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -841,7 +794,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -857,7 +809,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -874,7 +825,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -891,7 +841,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -907,7 +856,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -924,7 +872,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -941,7 +888,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -957,7 +903,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -974,7 +919,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 
 			/// <summary>
@@ -991,7 +935,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 				Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 				staticFunctionInvoker0.Invoke(null, unityEngine_Object, unityEngine_Object2);
 				staticFunctionInvoker0.Invoke(null);
-				
 			}
 		}
 
