@@ -25,19 +25,18 @@ namespace Unity.VisualScripting.Generated.Aot
             // the inequality operator and stripping keeps it. Both operands are statically typed
             // UnityEngine.Object, so this binds to the operator declared on UnityEngine.Object,
             // whatever type the method name mentions.
-            _ = left != (right);
+            _ = left != right;
             // Constructing this closed generic type makes the ahead-of-time compiler generate code
             // for exactly this instantiation. A script that reaches the same instantiation at run
             // time would otherwise find no compiled code for it. The type arguments must match the
             // operator's signature exactly: two UnityEngine.Object operands and a bool result.
             // Changing any of them keeps a different instantiation and leaves this one uncovered.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            // The typed Invoke with two operands and the InvokerBase Invoke on the next line are
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            // The Invoke with two operands and the target-only Invoke on the next line are
             // separate entry points. Calling both puts compiled code behind each, whichever way
-            // the invoker is reached. The next line casts through object, so its conversion to
-            // InvokerBase is checked at run time rather than by the compiler.
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            // the invoker is reached.
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -51,15 +50,15 @@ namespace Unity.VisualScripting.Generated.Aot
             // The explicit cast to bool goes through UnityEngine.Object's implicit bool conversion
             // (op_Implicit), the truth test that reports whether the object exists. Writing the
             // cast keeps that conversion operator alive just as the comparisons keep theirs.
-            _ = (bool)(value);
+            _ = (bool)value;
             // This uses two type arguments, not three: the conversion takes one operand and
             // returns bool. That makes it a different instantiation from the one the comparison
             // stubs keep, so each truth-test stub needs its own construction here.
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            // The typed Invoke takes the single operand after the leading null. The InvokerBase
-            // call on the next line again covers the untyped entry point.
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            // The Invoke here takes the single operand after the leading null. The target-only
+            // call on the next line again covers the other entry point.
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -75,10 +74,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // Equality and inequality are separate operators (op_Equality and op_Inequality).
             // Keeping one does not keep the other, so each has its own stub even though the bodies
             // differ only in this expression.
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -86,10 +85,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -100,10 +99,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Shadow_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -111,10 +110,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -122,10 +121,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -137,10 +136,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -148,10 +147,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -159,20 +158,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -180,10 +179,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -191,20 +190,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -212,10 +211,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -223,20 +222,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -244,10 +243,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -255,20 +254,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -276,10 +275,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -287,20 +286,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -308,10 +307,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -319,20 +318,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -340,10 +339,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -351,20 +350,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -372,10 +371,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -383,20 +382,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -404,10 +403,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -415,20 +414,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -436,10 +435,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -447,20 +446,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -468,10 +467,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -479,20 +478,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -500,10 +499,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -511,20 +510,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_ActivationTrack_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -532,10 +531,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -543,20 +542,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -564,10 +563,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -575,20 +574,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -596,10 +595,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -607,20 +606,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -628,10 +627,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left == (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left == right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -639,10 +638,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            _ = left != (right);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            writer.Invoke(null, left, right);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = left != right;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -654,10 +653,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
         {
             UnityEngine.Object value = null;
-            _ = (bool)(value);
-            StaticFunctionInvoker<UnityEngine.Object, bool> writer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            writer.Invoke(null, value);
-            ((InvokerBase)(object)writer).Invoke(null);
+            _ = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
     }
 }
