@@ -3,7 +3,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public partial class AotStubs
     {
         [global::UnityEngine.Scripting.Preserve]
-        public static void @RepeatingBackground_op_Equality()
+        public static void RepeatingBackground_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @RepeatingBackground_op_Inequality()
+        public static void RepeatingBackground_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @VisualEffect_op_Implicit()
+        public static void VisualEffect_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -35,7 +35,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @VisualEffect_op_Equality()
+        public static void VisualEffect_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -46,7 +46,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @VisualEffect_op_Inequality()
+        public static void VisualEffect_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -57,7 +57,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Wave_op_Implicit()
+        public static void Wave_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -67,7 +67,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Wave_op_Equality()
+        public static void Wave_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Wave_op_Inequality()
+        public static void Wave_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -89,7 +89,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @TimelinePreferences_op_Implicit()
+        public static void TimelinePreferences_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @TimelinePreferences_op_Equality()
+        public static void TimelinePreferences_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -110,7 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @TimelinePreferences_op_Inequality()
+        public static void TimelinePreferences_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -121,7 +121,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @TimelineProjectSettings_op_Implicit()
+        public static void TimelineProjectSettings_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @TimelineProjectSettings_op_Equality()
+        public static void TimelineProjectSettings_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -142,7 +142,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @TimelineProjectSettings_op_Inequality()
+        public static void TimelineProjectSettings_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -153,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
+        public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -163,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_AnimatorMessageListener_op_Equality()
+        public static void Unity_VisualScripting_AnimatorMessageListener_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -174,7 +174,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_AnimatorMessageListener_op_Inequality()
+        public static void Unity_VisualScripting_AnimatorMessageListener_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -185,7 +185,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_LudiqBehaviour_op_Implicit()
+        public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -195,7 +195,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_LudiqBehaviour_op_Equality()
+        public static void Unity_VisualScripting_LudiqBehaviour_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_LudiqBehaviour_op_Inequality()
+        public static void Unity_VisualScripting_LudiqBehaviour_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
+        public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -227,7 +227,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_LudiqScriptableObject_op_Equality()
+        public static void Unity_VisualScripting_LudiqScriptableObject_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -238,7 +238,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_LudiqScriptableObject_op_Inequality()
+        public static void Unity_VisualScripting_LudiqScriptableObject_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -249,7 +249,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_MacroScriptableObject_op_Implicit()
+        public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -259,7 +259,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_MacroScriptableObject_op_Equality()
+        public static void Unity_VisualScripting_MacroScriptableObject_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -270,7 +270,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_MacroScriptableObject_op_Inequality()
+        public static void Unity_VisualScripting_MacroScriptableObject_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -281,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
+        public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -291,7 +291,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_ScriptGraphAsset_op_Equality()
+        public static void Unity_VisualScripting_ScriptGraphAsset_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -302,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_ScriptGraphAsset_op_Inequality()
+        public static void Unity_VisualScripting_ScriptGraphAsset_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -313,7 +313,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_ScriptMachine_op_Implicit()
+        public static void Unity_VisualScripting_ScriptMachine_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -323,7 +323,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_ScriptMachine_op_Equality()
+        public static void Unity_VisualScripting_ScriptMachine_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @Unity_VisualScripting_ScriptMachine_op_Inequality()
+        public static void Unity_VisualScripting_ScriptMachine_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -345,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_Button_op_Implicit()
+        public static void UnityEngine_UI_Button_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -355,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_Button_op_Equality()
+        public static void UnityEngine_UI_Button_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -366,7 +366,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_Button_op_Inequality()
+        public static void UnityEngine_UI_Button_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -377,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_Dropdown_op_Implicit()
+        public static void UnityEngine_UI_Dropdown_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_Dropdown_op_Equality()
+        public static void UnityEngine_UI_Dropdown_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -398,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_Dropdown_op_Inequality()
+        public static void UnityEngine_UI_Dropdown_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -409,7 +409,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_Graphic_op_Implicit()
+        public static void UnityEngine_UI_Graphic_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -419,7 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_Graphic_op_Equality()
+        public static void UnityEngine_UI_Graphic_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -430,7 +430,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_Graphic_op_Inequality()
+        public static void UnityEngine_UI_Graphic_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -441,7 +441,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_GraphicRaycaster_op_Implicit()
+        public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_GraphicRaycaster_op_Equality()
+        public static void UnityEngine_UI_GraphicRaycaster_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -462,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_GraphicRaycaster_op_Inequality()
+        public static void UnityEngine_UI_GraphicRaycaster_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -473,7 +473,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_Image_op_Implicit()
+        public static void UnityEngine_UI_Image_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -483,7 +483,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_Image_op_Equality()
+        public static void UnityEngine_UI_Image_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -494,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_Image_op_Inequality()
+        public static void UnityEngine_UI_Image_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -505,7 +505,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_InputField_op_Implicit()
+        public static void UnityEngine_UI_InputField_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -515,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_InputField_op_Equality()
+        public static void UnityEngine_UI_InputField_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -526,7 +526,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_InputField_op_Inequality()
+        public static void UnityEngine_UI_InputField_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -537,7 +537,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_AspectRatioFitter_op_Implicit()
+        public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -547,7 +547,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_AspectRatioFitter_op_Equality()
+        public static void UnityEngine_UI_AspectRatioFitter_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -558,7 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_AspectRatioFitter_op_Inequality()
+        public static void UnityEngine_UI_AspectRatioFitter_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -569,7 +569,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_CanvasScaler_op_Implicit()
+        public static void UnityEngine_UI_CanvasScaler_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -579,7 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_CanvasScaler_op_Equality()
+        public static void UnityEngine_UI_CanvasScaler_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -590,7 +590,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_CanvasScaler_op_Inequality()
+        public static void UnityEngine_UI_CanvasScaler_op_Inequality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
@@ -601,7 +601,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_ContentSizeFitter_op_Implicit()
+        public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
         {
             global::UnityEngine.Object targetExists = null;
             var r0 = (bool)targetExists;
@@ -611,7 +611,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         [global::UnityEngine.Scripting.Preserve]
-        public static void @UnityEngine_UI_ContentSizeFitter_op_Equality()
+        public static void UnityEngine_UI_ContentSizeFitter_op_Equality()
         {
             global::UnityEngine.Object unityobject1 = null;
             global::UnityEngine.Object unityobject2 = null;
