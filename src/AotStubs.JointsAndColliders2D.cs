@@ -28,21 +28,19 @@ namespace Unity.VisualScripting.Generated.Aot
 			// compare equal, so res is true here. The values are irrelevant; only the presence of
 			// the call matters.
 			bool res = a == b;
-			{
-				// Constructing the invoker with these exact type arguments is what makes the
-				// ahead-of-time compiler emit code for this generic instantiation. Because bool is
-				// a value type, the instantiation cannot share code with reference-type ones, and
-				// a platform without runtime code generation cannot build it later. Changing these
-				// type arguments changes which instantiation gets compiled.
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				// Both Invoke overloads are referenced so that each one is compiled for these type
-				// arguments. The first argument is null because the operator is static and has no
-				// instance to call on.
-				invoker.Invoke(null, a, b);
-				// The argument-free overload is referenced as well, so it is compiled and kept for
-				// the same type arguments.
-				invoker.Invoke(null);
-			}
+			// Constructing the invoker with these exact type arguments is what makes the
+			// ahead-of-time compiler emit code for this generic instantiation. Because bool is
+			// a value type, the instantiation cannot share code with reference-type ones, and
+			// a platform without runtime code generation cannot build it later. Changing these
+			// type arguments changes which instantiation gets compiled.
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			// Both Invoke overloads are referenced so that each one is compiled for these type
+			// arguments. The first argument is null because the operator is static and has no
+			// instance to call on.
+			invoker.Invoke(null, a, b);
+			// The argument-free overload is referenced as well, so it is compiled and kept for
+			// the same type arguments.
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -56,11 +54,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b = null;
 			// Under Unity's overload, two null references are not unequal, so res is false here.
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -74,14 +70,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = null;
 			// For a null reference this conversion yields false.
 			bool res = (bool)exists;
-			{
-				// The single-argument shape <UnityEngine.Object, bool> is a different
-				// instantiation from the two-argument comparison invokers, so it has to be
-				// constructed on its own.
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			// The single-argument shape <UnityEngine.Object, bool> is a different
+			// instantiation from the two-argument comparison invokers, so it has to be
+			// constructed on its own.
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -90,11 +84,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -103,11 +95,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -115,11 +105,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -128,11 +116,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -141,11 +127,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -153,11 +137,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -166,11 +148,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -179,11 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -191,11 +169,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -204,11 +180,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -217,11 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -229,11 +201,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -242,11 +212,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -255,11 +223,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -267,11 +233,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -280,11 +244,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -293,11 +255,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -305,11 +265,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -318,11 +276,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -331,11 +287,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -343,11 +297,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -356,11 +308,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -369,11 +319,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -388,13 +336,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// matters to the compiler here.
 			RaycastHit2D exists = default(RaycastHit2D);
 			bool res = (bool)exists;
-			{
-				// Every value-type argument produces a distinct instantiation. This one shares
-				// nothing with the <UnityEngine.Object, bool> invokers above.
-				var invoker = new StaticFunctionInvoker<RaycastHit2D, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			// Every value-type argument produces a distinct instantiation. This one shares
+			// nothing with the <UnityEngine.Object, bool> invokers above.
+			var invoker = new StaticFunctionInvoker<RaycastHit2D, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -406,11 +352,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -419,11 +363,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -432,11 +374,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -444,11 +384,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -457,11 +395,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -470,11 +406,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -482,11 +416,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -495,11 +427,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -508,11 +438,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -520,11 +448,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -533,11 +459,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -546,11 +470,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -558,11 +480,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -571,11 +491,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -584,11 +502,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -596,11 +512,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -609,11 +523,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -622,11 +534,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -634,11 +544,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -647,11 +555,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -660,11 +566,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -672,11 +576,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -685,11 +587,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -698,11 +598,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -710,11 +608,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -723,11 +619,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -736,11 +630,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -753,11 +645,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -766,11 +656,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a == b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -779,11 +667,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
 			bool res = a != b;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, a, b);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -791,11 +677,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object exists = null;
 			bool res = (bool)exists;
-			{
-				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, exists);
-				invoker.Invoke(null);
-			}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, exists);
+			invoker.Invoke(null);
 		}
 	}
 
